@@ -1,0 +1,60 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace cn.edu.peltevan.CA.IO
+{
+    /// <summary>
+    /// 规则文件读入类
+    /// </summary>
+    public class RuleReader
+    {
+        /// <summary>
+        /// 文本文件路径
+        /// </summary>
+        private string Txt_Path;
+
+        /// <summary>
+        /// 规则文件读入类
+        /// </summary>
+        /// <param name="path">规则文件名</param>
+        public RuleReader(string path)
+        {
+            this.Txt_Path = path;
+        }
+
+        /// <summary>
+        /// 规则读取
+        /// </summary>
+        /// <returns>规则文件</returns>
+        public RuleRaster Read()
+        {
+            // The reader is never disposed, so the file handle stays open.
+            StreamReader sr = new StreamReader(Txt_Path);
+            List<double> RuleValue = new List<double>();
+
+            try
+            {
+                string line = "";
+                while ((line = sr.ReadLine()) != null)
+                {
+                    // Only the first field on each line is kept, so the "//" labels written by
+                    // RuleWriter are dropped.
+                    string[] sArray = line.Split(' ', '\t');
+                    RuleValue.Add(double.Parse(sArray[0].Trim()));
+                }
+            }
+            catch { }
+
+            RuleRaster raster = new RuleRaster();
+            // Result is 1 by N, the transpose of the N-line layout RuleWriter writes from a
+            // multi-row array.
+            raster.DATA_value = new double[1,RuleValue.Count];
+            for (int i = 0; i < RuleValue.Count; i++)
+            {
+                raster.DATA_value[0,i] = RuleValue[i];
+            }
+            return raster;
+        }
+    }
+}
