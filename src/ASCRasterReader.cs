@@ -26,49 +26,45 @@ namespace cn.edu.peltevan.CA.IO
         /// </summary>
         public MemoryRaster Read()
         {
-            // The reader is never disposed, so the file handle stays open after Read returns.
-            StreamReader sr = new StreamReader(Txt_Path);
-            MemoryRaster raster = new MemoryRaster();
-            // The header is exactly six lines in a fixed order: ncols, nrows, xllcorner,
-            // yllcorner, cellsize, NODATA_value.
-            string[] text = new string[6];
-            raster.HeadStr = new string[6];
-            for (int i = 0; i < 6; i++)
+            using (StreamReader sr = new StreamReader(Txt_Path))
             {
-                text[i] = sr.ReadLine();
-                // The raw header lines are kept so that ASCRasterWriter can write them back
-                // unchanged.
-                raster.HeadStr[i] = text[i];
-            }
+                MemoryRaster raster = new MemoryRaster();
+                // The header is exactly six lines in a fixed order: ncols, nrows, xllcorner,
+                // yllcorner, cellsize, NODATA_value.
+                string[] text = new string[6];
+                raster.HeadStr = new string[6];
+                for (int i = 0; i < 6; i++)
+                {
+                    text[i] = sr.ReadLine();
+                    // The raw header lines are kept so that ASCRasterWriter can write them back
+                    // unchanged.
+                    raster.HeadStr[i] = text[i];
+                }
 
-            raster.ncols = int.Parse(this.Split_String(text[0]));//列数
-            raster.nrows = int.Parse(this.Split_String(text[1]));//行数
-            raster.xllcorner = double.Parse(this.Split_String(text[2]));//左下角的x坐标
-            raster.yllcorner = double.Parse(this.Split_String(text[3]));//左下角的y坐标
-            // cellsize is parsed as an integer, so a fractional cell size such as 30.5 throws.
-            raster.cellsize = int.Parse(this.Split_String(text[4]));//单元格大小
-            raster.NODATA_value = double.Parse(this.Split_String(text[5]));//NODATA值
-            // Indexed [row, column], with row 0 being the first data line after the header.
-            raster.DATA_value = new double[raster.nrows, raster.ncols];
+                raster.ncols = int.Parse(this.Split_String(text[0]));//列数
+                raster.nrows = int.Parse(this.Split_String(text[1]));//行数
+                raster.xllcorner = double.Parse(this.Split_String(text[2]));//左下角的x坐标
+                raster.yllcorner = double.Parse(this.Split_String(text[3]));//左下角的y坐标
+                raster.cellsize = double.Parse(this.Split_String(text[4]));//单元格大小
+                raster.NODATA_value = double.Parse(this.Split_String(text[5]));//NODATA值
+                // Indexed [row, column], with row 0 being the first data line after the header.
+                raster.DATA_value = new double[raster.nrows, raster.ncols];
 
-            try
-            {
                 string line = "";
                 int row = 0;
+                // A row with too few values, a value that fails to parse or a row past nrows throws.
                 while ((line = sr.ReadLine()) != null)
                 {
-                    // Only single spaces split values; tabs or repeated spaces give empty or
-                    // merged fields that fail to parse.
-                    string[] sArray = line.Split(' ');
+                    // Spaces and tabs, leading or repeated, split values.
+                    string[] sArray = line.Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                     for (int i = 0; i < raster.ncols; i++)
                     {
                         raster.DATA_value[row, i] = double.Parse(sArray[i]);
                     }
                     row++;
                 }
+                return raster;
             }
-            catch { }
-            return raster;
         }
 
         /// <summary>

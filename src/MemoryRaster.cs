@@ -50,11 +50,11 @@ namespace cn.edu.peltevan.CA.IO
         /// <summary>
         /// 单元格大小
         /// </summary>
-        private int cell_size;
+        private double cell_size;
         /// <summary>
         /// 单元格大小
         /// </summary>
-        public int cellsize
+        public double cellsize
         {
             get
             {

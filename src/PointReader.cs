@@ -21,13 +21,13 @@ namespace cn.edu.peltevan.CA.IO
                 while ((line = sr.ReadLine()) != null)
                 {
                     PointsStyle point = new PointsStyle();
-                    // Space, tab and comma all split fields, so the first two fields must be X and
-                    // Y; a leading sequence number would be read as X.
-                    string[] sArray = line.Split(new char[3] { ' ', '\t', ',' });
+                    // Space, tab and comma all split fields, and the last two fields are X and Y, so
+                    // a leading sequence number, as PointWriter writes, is skipped.
+                    string[] sArray = line.Split(new char[3] { ' ', '\t', ',' }, StringSplitOptions.RemoveEmptyEntries);
                     // A blank line, a missing field or a non-numeric value throws here and no list
                     // is returned.
-                    point.GetX = double.Parse(sArray[0]);
-                    point.GetY = double.Parse(sArray[1]);
+                    point.GetX = double.Parse(sArray[sArray.Length - 2]);
+                    point.GetY = double.Parse(sArray[sArray.Length - 1]);
                     pointsContainer.Add(point);
                 }
             }

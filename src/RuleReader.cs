@@ -29,13 +29,12 @@ namespace cn.edu.peltevan.CA.IO
         /// <returns>规则文件</returns>
         public RuleRaster Read()
         {
-            // The reader is never disposed, so the file handle stays open.
-            StreamReader sr = new StreamReader(Txt_Path);
             List<double> RuleValue = new List<double>();
 
-            try
+            using (StreamReader sr = new StreamReader(Txt_Path))
             {
                 string line = "";
+                // A blank line or a first field that is not a number throws.
                 while ((line = sr.ReadLine()) != null)
                 {
                     // Only the first field on each line is kept, so the "//" labels written by
@@ -44,7 +43,6 @@ namespace cn.edu.peltevan.CA.IO
                     RuleValue.Add(double.Parse(sArray[0].Trim()));
                 }
             }
-            catch { }
 
             RuleRaster raster = new RuleRaster();
             // Result is 1 by N, the transpose of the N-line layout RuleWriter writes from a

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -15,7 +16,7 @@ namespace cn.edu.peltevan.CA.IO.Tests
             "nrows\t2",
             "xllcorner     500.5",
             "yllcorner     4000",
-            "cellsize      30",
+            "cellsize      30.5",
             "NODATA_value  -9999",
         };
 
@@ -29,10 +30,10 @@ namespace cn.edu.peltevan.CA.IO.Tests
         {
             using (TempFolder temp = new TempFolder())
             {
-                MemoryRaster raster = new ASCRasterReader(temp.File("in.asc", Grid("1 2 3", "4 -9999 6"))).Read();
+                MemoryRaster raster = new ASCRasterReader(temp.File("in.asc", Grid("1 2 3", " 4  -9999\t6"))).Read();
 
-                Assert.Equal(new[] { 3, 2, 30 }, new[] { raster.ncols, raster.nrows, raster.cellsize });
-                Assert.Equal(new[] { 500.5, 4000, -9999 }, new[] { raster.xllcorner, raster.yllcorner, raster.NODATA_value });
+                Assert.Equal(new[] { 3, 2 }, new[] { raster.ncols, raster.nrows });
+                Assert.Equal(new[] { 500.5, 4000, 30.5, -9999 }, new[] { raster.xllcorner, raster.yllcorner, raster.cellsize, raster.NODATA_value });
                 Assert.Equal(new double[,] { { 1, 2, 3 }, { 4, -9999, 6 } }, raster.DATA_value);
             }
         }
@@ -50,13 +51,15 @@ namespace cn.edu.peltevan.CA.IO.Tests
         }
 
         [Fact]
-        public void ShortRowEndsTheReadAndLeavesTheRestAtZero()
+        public void ShortRowOrExtraRowThrows()
         {
             using (TempFolder temp = new TempFolder())
             {
-                MemoryRaster raster = new ASCRasterReader(temp.File("in.asc", Grid("1 2 3", "4 5", "7 8 9"))).Read();
+                string shortRow = temp.File("short.asc", Grid("1 2 3", "4 5"));
+                string extraRow = temp.File("extra.asc", Grid("1 2 3", "4 5 6", "7 8 9"));
 
-                Assert.Equal(new double[,] { { 1, 2, 3 }, { 4, 5, 0 } }, raster.DATA_value);
+                Assert.Throws<IndexOutOfRangeException>(() => new ASCRasterReader(shortRow).Read());
+                Assert.Throws<IndexOutOfRangeException>(() => new ASCRasterReader(extraRow).Read());
             }
         }
     }

@@ -9,11 +9,11 @@ namespace cn.edu.peltevan.CA.IO.Tests
     public class PointTests
     {
         [Fact]
-        public void ReadSplitsXFromYBySpaceTabOrComma()
+        public void ReadTakesLastTwoFieldsSplitBySpaceTabOrComma()
         {
             using (TempFolder temp = new TempFolder())
             {
-                List<PointsStyle> points = new PointReader().PointsReader(temp.File("points.txt", "1.5 2", "3\t4.25", "5,6"));
+                List<PointsStyle> points = new PointReader().PointsReader(temp.File("points.txt", "1.5 2", "3\t4.25", "3,5,6"));
 
                 Assert.Equal(new[] { 1.5, 3, 5 }, points.Select(p => p.GetX));
                 Assert.Equal(new[] { 2, 4.25, 6 }, points.Select(p => p.GetY));
@@ -27,7 +27,7 @@ namespace cn.edu.peltevan.CA.IO.Tests
             {
                 string path = temp.File("points.txt", "1 2", "", "3 4");
 
-                Assert.Throws<FormatException>(() => new PointReader().PointsReader(path));
+                Assert.Throws<IndexOutOfRangeException>(() => new PointReader().PointsReader(path));
             }
         }
 

@@ -31,6 +31,17 @@ namespace cn.edu.peltevan.CA.IO.Tests
         }
 
         [Fact]
+        public void ReadThrowsOnBlankLine()
+        {
+            using (TempFolder temp = new TempFolder())
+            {
+                string path = temp.File("rules.txt", "0.5", "", "1.25");
+
+                Assert.Throws<FormatException>(() => new RuleReader(path).Read());
+            }
+        }
+
+        [Fact]
         public void WriteThrowsWhenNamesAreTooFewForTheRows()
         {
             using (TempFolder temp = new TempFolder())
