@@ -9,16 +9,16 @@ namespace cn.edu.peltevan.CA.IO
     /// </summary>
     public class ScreenRasterWriter
     {
-        AxSuperMap surpermap;
+        AxSuperMap supermap;
         /// <summary>
         /// 屏幕栅格输出程序构造函数
         /// </summary>
         /// <param name="map">超图地图对象</param>
         public ScreenRasterWriter(AxSuperMap map)
         {
-            this.surpermap = map;
+            this.supermap = map;
             // Clears any points already on the tracking layer each time a writer is created.
-            this.surpermap.TrackingLayer.ClearEvents();
+            this.supermap.TrackingLayer.ClearEvents();
             
         }
 
@@ -45,7 +45,7 @@ namespace cn.edu.peltevan.CA.IO
                 geoPoint.y = y ;
                 // Tracking-layer points are drawn over the map; they are not stored in any
                 // dataset.
-                this.surpermap.TrackingLayer.AddEvent((soGeometry)geoPoint, smstyle,"");
+                this.supermap.TrackingLayer.AddEvent((soGeometry)geoPoint, smstyle,"");
             }
             catch (Exception ex)
             {
