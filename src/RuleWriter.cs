@@ -44,12 +44,12 @@ namespace cn.edu.peltevan.CA.IO
                 // second-dimension value for that m.
                 for (int m = 0; m < this.Value.DATA_value.GetLength(0); m++)
                 {
-                    string aviable = "";
+                    string line = "";
                     string supplemental = "";
 
                     for (int n = 0; n < this.Value.DATA_value.GetLength(1); n++)
                     {
-                        aviable = aviable + this.Value.DATA_value[m, n].ToString() + " ";
+                        line = line + this.Value.DATA_value[m, n].ToString() + " ";
                     }
 
                     // Line 0 is labelled as the constant term; line m is labelled with
@@ -65,9 +65,9 @@ namespace cn.edu.peltevan.CA.IO
 
                     // The label follows a tab after "//", so RuleReader, which keeps only the
                     // first field, ignores it.
-                    aviable = aviable + "\t" + supplemental;
+                    line = line + "\t" + supplemental;
 
-                    sw.WriteLine(aviable);
+                    sw.WriteLine(line);
                 }
             }
         }
