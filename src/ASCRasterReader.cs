@@ -74,11 +74,11 @@ namespace cn.edu.peltevan.CA.IO
         {
             // Takes the last non-empty token after the keyword, e.g. "ncols   120" gives "120".
             string[] sArray = line.Split(' ', '\t');
-            string tRdata = "";
+            string token = "";
             for (int i = 1; i < sArray.Length; i++)
                 if (sArray[i] != "")
-                    tRdata = sArray[i];
-            return tRdata;
+                    token = sArray[i];
+            return token;
         }
     }
 }
